@@ -61,15 +61,15 @@ namespace FPWRingEdit
 				char c2 = (char)fstream.ReadByte();
 				fstream.Close();
 
-				SaveData = new FPWSave();
-				SaveData.Path = dialog.FileName;
+				FPWSave save = new FPWSave();
+				save.Path = dialog.FileName;
 
 				// zipped
 				if (c1 == 'P' && c2 == 'K') {
 					string errMessage;
 					
-					if (!SaveData.LoadZip(SaveData.Path, out errMessage)) {
-						MessageBox.Show(String.Format("Error opening {0}: {1}", SaveData.Path, errMessage),
+					if (!save.LoadZip(save.Path, out errMessage)) {
+						MessageBox.Show(String.Format("Error opening {0}: {1}", save.Path, errMessage),
 							"Error Opening Zipped Save Data", MessageBoxButtons.OK, MessageBoxIcon.Error);
 						return;
 					}
@@ -78,21 +78,20 @@ namespace FPWRingEdit
 				} else {
 					string errMessage;
 
-					if (!SaveData.LoadExtracted(SaveData.Path, out errMessage)) {
-						MessageBox.Show(String.Format("Error opening {0}: {1}", SaveData.Path, errMessage),
+					if (!save.LoadExtracted(save.Path, out errMessage)) {
+						MessageBox.Show(String.Format("Error opening {0}: {1}", save.Path, errMessage),
 							"Error Opening Extracted Save Data", MessageBoxButtons.OK, MessageBoxIcon.Error);
 						return;
 					}
 				}
 
-				// SaveData already points at the newly loaded save when this returns. The save
-				// menu items and controls keep their previous state.
-				if (SaveData.EditRings.Count < 1) {
+				if (save.EditRings.Count < 1) {
 					MessageBox.Show("No Edit Rings are available in this save.",
 						"No Edit Rings Available", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return;
 				}
 
+				SaveData = save;
 				saveChangesToolStripMenuItem.Enabled = true;
 				saveChangesAsToolStripMenuItem.Enabled = true;
 
