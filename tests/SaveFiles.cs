@@ -16,7 +16,8 @@ namespace FPWRingEdit.Tests
 
         public static readonly byte[] Before = Encoding.ASCII.GetBytes("chunk before the rings");
         public static readonly byte[] After = Encoding.ASCII.GetBytes("chunk after the rings");
-        public static readonly int RingsAt = 0x10 + 3 * 16 + Before.Length;
+        private const int BeforeAt = 0x10 + 3 * 16;
+        public static readonly int RingsAt = BeforeAt + Before.Length;
 
         private static readonly string Folder = Directory.CreateDirectory(
             Path.Combine(Path.GetTempPath(), "FPWRingEditTests", Path.GetRandomFileName())).FullName;
@@ -60,7 +61,7 @@ namespace FPWRingEdit.Tests
             bw.Write(3);
             bw.Write(3);
             bw.Write(-1L);
-            Chunk(1, 0x10 + 3 * 16).WriteData(bw);
+            Chunk(1, BeforeAt).WriteData(bw);
             Chunk(ringChunkType, RingsAt).WriteData(bw);
             Chunk(2, RingsAt + ringChunk.Length).WriteData(bw);
             bw.Write(Before);
@@ -80,7 +81,7 @@ namespace FPWRingEdit.Tests
 
         public static string Write(byte[] bytes, string extension)
         {
-            string path = Path.Combine(Folder, "save" + (++count) + extension);
+            string path = NewPath(extension);
             File.WriteAllBytes(path, bytes);
             return path;
         }
@@ -104,7 +105,7 @@ namespace FPWRingEdit.Tests
 
         public static string NewPath(string extension)
         {
-            return Path.Combine(Folder, "new" + (++count) + extension);
+            return Path.Combine(Folder, "save" + (++count) + extension);
         }
 
         /// <summary>

@@ -20,9 +20,15 @@ namespace FPWRingEdit.Tests
             return new[] { SaveFiles.Ring("Blue Arena", 5, 1), SaveFiles.Ring("Red Arena", 9, 2) };
         }
 
-        private static string Stamp(DateTime time)
+        private static string Stamp(int[] date)
         {
-            return String.Format("{0}/{1}/{2} {3}:{4}", time.Year, time.Month, time.Day, time.Hour, time.Minute);
+            return String.Format("{0}/{1}/{2} {3}:{4}", date[0], date[1], date[2], date[3], date[4]);
+        }
+
+        private static string Now()
+        {
+            DateTime now = DateTime.Now;
+            return Stamp(new[] { now.Year, now.Month, now.Day, now.Hour, now.Minute });
         }
 
         [Theory]
@@ -105,15 +111,14 @@ namespace FPWRingEdit.Tests
             RingList.SelectedIndex = 1;
             Ui.Choose(CornerPadType, 1);
 
-            string before = Stamp(DateTime.Now);
+            string before = Now();
             Ui.Run(() => Ui.Menu(form, "&File", "&Save Changes").PerformClick());
-            string after = Stamp(DateTime.Now);
+            string after = Now();
 
             FPWSave saved = SaveFiles.Read(path);
             Assert.Equal(zipped ? SaveType.Zipped : SaveType.Extracted, saved.Type);
             Assert.Equal(CornerMatType.TriangularPrism, saved.EditRings[1].CornerMatStyle);
-            string stamp = Stamp(new DateTime(saved.EditRings[1].Date[0], saved.EditRings[1].Date[1],
-                saved.EditRings[1].Date[2], saved.EditRings[1].Date[3], saved.EditRings[1].Date[4], 0));
+            string stamp = Stamp(saved.EditRings[1].Date);
             Assert.Contains(stamp, new[] { before, after });
             Assert.Equal(stamp, DateLabel.Text);
             Assert.Equal(new[] { 2019, 1, 3, 3, 4 }, saved.EditRings[0].Date);
