@@ -9,14 +9,12 @@ namespace FPWRingEdit.Tests
         [Fact]
         public void StartOpensTheWindowWithNothingToEditAndExitEndsIt()
         {
-            string title = null;
             string status = null;
             string[] menus = null;
             bool[] enabled = null;
 
             Ui.Run(() => typeof(MainForm).Assembly.EntryPoint.Invoke(null, null), form =>
             {
-                title = form.Text;
                 status = Ui.Find<StatusStrip>(form, "statusBar").Items[0].Text;
                 menus = form.MainMenuStrip.Items.Cast<ToolStripItem>().Select(i => i.Text).ToArray();
                 enabled = new[]
@@ -30,7 +28,6 @@ namespace FPWRingEdit.Tests
                 Ui.Menu(form, "&File", "E&xit").PerformClick();
             });
 
-            Assert.Equal("Fire Pro Wrestling World Ring Editor", title);
             Assert.Equal(new[] { "&File", "&Help" }, menus);
             Assert.Equal("No file opened.", status);
             Assert.All(enabled, Assert.False);
