@@ -42,12 +42,13 @@ namespace FPWRingEdit
         public bool LoadZip(string path, out string errMsg)
         {
             MemoryStream memoryStream = null;
+            ZipFile zipFile = null;
 
             try
             {
                 memoryStream = new MemoryStream();
 
-                ZipFile zipFile = ZipFile.Read(path);
+                zipFile = ZipFile.Read(path);
                 ZipEntry saveDataEntry = zipFile["savedata"];
 
                 // decompress save data
@@ -72,6 +73,7 @@ namespace FPWRingEdit
             }
             catch (System.Exception exc)
             {
+                zipFile?.Dispose();
                 errMsg = exc.Message;
                 return false;
             }
@@ -109,6 +111,7 @@ namespace FPWRingEdit
             }
             catch (System.Exception exc)
             {
+                stream?.Close();
                 errMsg = exc.Message;
                 return false;
             }
@@ -205,6 +208,7 @@ namespace FPWRingEdit
             }
             catch (System.Exception exc)
             {
+                stream?.Close();
                 errMsg = exc.Message;
                 return false;
             }
