@@ -422,7 +422,7 @@ namespace FPWRingEdit
 		}
 
 		private void panelBottomRope_MouseClick(object sender, MouseEventArgs e) {
-			if (SaveData == null || SaveData == null || SaveData.Type == SaveType.None) { return; }
+			if (SaveData == null || SaveData.Type == SaveType.None) { return; }
 			if (e.Button == MouseButtons.Left) {
 				LaunchColorDialog(6, SaveData.EditRings[comboBoxRingList.SelectedIndex].Colors[6]);
 			}
