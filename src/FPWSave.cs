@@ -167,9 +167,9 @@ namespace FPWRingEdit
             {
                 // compress save data
                 msEnc = new MemoryStream();
-                BinaryWriter ms = new BinaryWriter(msEnc, Encoding.UTF8);
-                SaveData(ms);
-                ms.Flush();
+                BinaryWriter bw = new BinaryWriter(msEnc, Encoding.UTF8);
+                SaveData(bw);
+                bw.Flush();
 
                 ZipFile zipFile = new ZipFile();
                 // Setting -1 turns off parallel deflate for this archive.
@@ -179,7 +179,7 @@ namespace FPWRingEdit
                 zipFile.Save(path);
                 zipFile.Dispose();
 
-                ms.Close();
+                bw.Close();
             }
             catch (System.Exception exc)
             {
